@@ -1,4 +1,3 @@
-using System.CodeDom.Compiler;
 using Android.Runtime;
 
 namespace Meldaro.Droid
